@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace _Gewinnt
+{
+    public partial class Form3 : Form
+    {
+    }
+}
