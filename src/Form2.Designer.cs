@@ -1836,6 +1836,15 @@ namespace _Gewinnt
                 F3.Show();
 
             }
+            else if (Spielerwechsel == 42)
+            {
+                btn_Beenden.Visible = true;
+                btn_Beenden.Enabled = true;
+                btn_neueNamen.Visible = true;
+                btn_neueNamen.Enabled = true;
+                btn_Nochmal.Visible = true;
+                btn_Nochmal.Enabled = true;
+            }
         }
 
         //Spiel beenden
@@ -1878,6 +1887,7 @@ namespace _Gewinnt
             Form2 F2 = new Form2();
             F2.Show();
             this.Hide();
+            this.Dispose();
         }
     }
 }

@@ -144,6 +144,21 @@ namespace _Gewinnt.Tests
             Assert.Equal(punkte1 + punkte2, Application.OpenForms.OfType<Form3>().Count());
         });
 
+        [Fact]
+        public void Volles_Brett_ohne_Sieger_beendet_die_Runde() => Ui(() =>
+        {
+            Form2 f2 = Starten(new Form1(), "Anna", "Bernd");
+            Werfen(f2, "111111222222333333544444455555666666777777");
+            Assert.Equal(42, Steine(f2));
+            Assert.Equal("0", f2.Controls["lbl_Punkte1"].Text);
+            Assert.Equal("0", f2.Controls["lbl_Punkte2"].Text);
+            Assert.Empty(Application.OpenForms.OfType<Form3>());
+            foreach (string knopf in new[] { "btn_Nochmal", "btn_neueNamen", "btn_Beenden" })
+            {
+                Assert.True(f2.Controls[knopf].Visible && f2.Controls[knopf].Enabled, knopf);
+            }
+        });
+
         private static Form2 Starten(Form1 f1, string name1, string name2)
         {
             f1.Show();
