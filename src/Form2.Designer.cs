@@ -993,14 +993,13 @@ namespace _Gewinnt
             }
 
 
-            CSpieler s2 = new CSpieler();
             if (s1.Spielername2 == "" || s1.Spielername2 == "(Name eingeben)")
             {
                 this.lbl_spieler2.Text = "Spieler2";
             }
             else
             {
-                lbl_spieler2.Text = s2.Spielername2;
+                lbl_spieler2.Text = s1.Spielername2;
             }
 
         }
