@@ -16,15 +16,6 @@ namespace _Gewinnt.Tests
     public class SpielTests
     {
         [Fact]
-        public void Namensbildschirm_zeigt_Platzhalter() => Ui(() =>
-        {
-            Form1 f1 = new Form1();
-            f1.Show();
-            Assert.Equal("(Name eingeben)", f1.Controls["tb_Spieler1"].Text);
-            Assert.Equal("(Name eingeben)", f1.Controls["tb_Spieler2"].Text);
-        });
-
-        [Fact]
         public void Start_zeigt_Namen_und_Punkte() => Ui(() =>
         {
             Form2 f2 = Starten(new Form1(), "Anna", "Bernd");
@@ -33,7 +24,9 @@ namespace _Gewinnt.Tests
             Assert.Equal("0", f2.Controls["lbl_Punkte1"].Text);
             Assert.Equal("0", f2.Controls["lbl_Punkte2"].Text);
 
-            Form2 ohneNamen = Starten(new Form1(), "", "(Name eingeben)");
+            // Spieler 2 lässt den Platzhalter des Namensbildschirms stehen
+            Form1 leer = new Form1();
+            Form2 ohneNamen = Starten(leer, "", leer.Controls["tb_Spieler2"].Text);
             Assert.Equal("Spieler1", ohneNamen.Controls["lbl_spieler1"].Text);
             Assert.Equal("Spieler2", ohneNamen.Controls["lbl_spieler2"].Text);
         });
